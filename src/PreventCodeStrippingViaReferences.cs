@@ -11,10 +11,8 @@ namespace HotTotemSerializerAOTSupport
     {
         static PreventCodeStrippingViaReferences()
         {
-            float floatValue = default;
             // Each construction forces IL2CPP to emit code for that closed generic type.
             new HotTotem.Serializer.ComplexTypeSerializer<float>();
-            int intValue = default;
             new HotTotem.Serializer.ComplexTypeSerializer<int>();
             new HotTotem.Serializer.ComplexTypeSerializer<string>();
             new HotTotem.Serializer.PrimitiveArrayFormatter<byte>();
